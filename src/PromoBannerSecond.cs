@@ -32,6 +32,6 @@ public class PromoBannerSecond : MonoBehaviour {
 	public virtual void Main()
 	{
 		// First swap after two seconds, then every two seconds.
-		InvokeRepeating("Ad",(float) 2, (float) 2);	
+		InvokeRepeating("Ad",2, 2);	
 	}
 }
